@@ -40,7 +40,7 @@ public class TrainingScene_InstantiateBall : MonoBehaviour
 				string length = TrainingSceneUI.BallLength;
 				if (length == "VERYSHORT")
 				{
-					if (!TrainingSceneUI.BallPitched)
+					if (!PlaySceneUI.BallPitched)
 					{
 						MoveBall(0.01f, -0.12f, 0.8f);
 					}
@@ -51,7 +51,7 @@ public class TrainingScene_InstantiateBall : MonoBehaviour
 				}
 				else if (length == "SHORT" || length == "TIMINGC" || length == "FULL" || length == "VERYFULL")
 				{
-					if (!TrainingSceneUI.BallPitched)
+					if (!PlaySceneUI.BallPitched)
 					{
 						MoveBall(-0.03f, -0.12f, 0.8f);
 					}
