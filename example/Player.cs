@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using UnityEngine;
 
 public static class Player
@@ -101,8 +102,15 @@ public static class Player
 			point.position = new Vector3(Number(xyz[0]), Number(xyz[1]), Number(xyz[2]));
 			points.Add(point);
 		}
-		Waypoints[w[1]] = points.ToArray();
-		if (WaypointManager.Paths.ContainsKey(w[1])) WaypointManager.Paths[w[1]].waypoints = Waypoints[w[1]];
+		// A name with * in it gives every registered path that it matches.
+		Regex pattern = new Regex("^" + Regex.Escape(w[1]).Replace("\\*", ".*") + "$");
+		List<string> names = new List<string>(WaypointManager.Paths.Keys).FindAll(n => pattern.IsMatch(n));
+		if (!w[1].Contains("*")) names = new List<string> { w[1] };
+		foreach (string name in names)
+		{
+			Waypoints[name] = points.ToArray();
+			if (WaypointManager.Paths.ContainsKey(name)) WaypointManager.Paths[name].waypoints = points.ToArray();
+		}
 	}
 
 	static void Show()

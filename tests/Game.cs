@@ -28,3 +28,22 @@ static class Game
 
 	public static string Text(string name) { return GameObject.Find(name).guiText.text; }
 }
+
+// Waypoints for the paths, as a scene's path prefabs would hold them: deliveries run from the bowler's end to the
+// batsman (waypoint 4 at z 17), shots from the bat into the field, throws back to the keeper, runs between the creases.
+static class Field
+{
+	public static void Give()
+	{
+		Game.Do("path * 0,1,20 -5,1,30 -10,1,40 -15,1,50 -20,1,60 -25,1,70",
+			"path *_path_Prefab(Clone) -1,3,-17.5 -1,1,-8 -1,0,0 -1,1,8 -1,1,17 -1,1,30 -1,1,50",
+			"path *THROW* -20,1,60 -15,1,58 -10,1,56 -5,1,54 -2,1,52 -2,1,50",
+			"path *_FAR_* -22,1,62 -21,1,61 -20,1,60",
+			"path *_NEAR_* -12,1,42 -11,1,41 -10,1,40",
+			"path *RUNNER* 5,0.5,-17 5,0.5,-8 5,0.5,0 5,0.5,8 5,0.5,18",
+			"path SINGLE* 0.5,0.5,18 0.5,0.5,8 0.5,0.5,0 0.5,0.5,-8 0.5,0.5,-17",
+			"path TWO* 0.5,0.5,18 0.5,0.5,8 0.5,0.5,0 0.5,0.5,-8 0.5,0.5,-17",
+			"path THREE* 0.5,0.5,18 0.5,0.5,8 0.5,0.5,0 0.5,0.5,-8 0.5,0.5,-17",
+			"path KEEPER* -2,0.5,50 -2,0.5,45 -2,0.5,40 -2,0.5,35 -2,0.5,30");
+	}
+}

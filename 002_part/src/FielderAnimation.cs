@@ -252,4 +252,106 @@ public partial class FielderAnimation : MonoBehaviour {
 		WaypointManager.AddPath(LL_NEAR_LEFT_path);
 		
 	}
+
+	static string[] Directions = { "SO", "PO", "CO", "ECO", "LO", "SL", "PL", "CL", "ECL", "LL" };
+	static string[] FarFielders = { "ThirdMan", "Sweeper", "DeepCover", "DeepExtraCover", "LongOff", "DeepFineLeg", "DeepSquareLeg", "DeepMidWicket", "CowCorner", "LongOn" };
+	static string[] NearFielders = { "FlySlip", "Point", "Cover", "ExtraCover", "MidOff", "ShortFineLeg", "SquareLeg", "MidWicket", "ShortCowCorner", "MidOn" };
+	GameObject Fielder;
+
+	// Update is called once per frame: once the shot nears the field, a fielder runs to the ball, catches it, or
+	// collects it and throws it back to the keeper.
+	void Update () {
+		if(!PlaySceneUI.AnimateFielder)
+		{
+			return;
+		}
+		if(!FielderiM)
+		{
+			SendFielder();
+			return;
+		}
+		if(PlaySceneUI.BallCaught)
+		{
+			if(!CatchAnimationComplete)
+			{
+				FielderiM.Stop();
+				Fielder.animation.Play("FielderCatch");
+				CatchAnimationComplete = true;
+			}
+		}
+		else if(PlaySceneUI.BallFielded && !PlaySceneUI.BallCollected)
+		{
+			FielderiM.Stop();
+			PlayScene_InstantiateBall.BalliM.Stop();
+			Fielder.animation.Play("FielderCollect");
+			PlaySceneUI.BallCollected = true;
+		}
+		else if(PlaySceneUI.BallCollected && !PlaySceneUI.BallThrown)
+		{
+			PlaySceneUI.TimeAfterBallCollected += Time.deltaTime;
+			if(PlaySceneUI.TimeAfterBallCollected >= 1.0f)
+			{
+				CollectAnimationComplete = true;
+				Fielder.animation.Play("FielderThrow");
+				GameObject.Find("Ball").transform.position = Fielder.transform.position;
+				// The throw code takes the ball on a new path.
+				PlayScene_InstantiateBall.BalliM = null;
+				PlaySceneUI.BallThrown = true;
+			}
+		}
+		else if(PlaySceneUI.BallThrown && !ThrowAnimationComplete)
+		{
+			PlaySceneUI.TimeAfterBallThrown += Time.deltaTime;
+			if(PlaySceneUI.TimeAfterBallThrown >= 1.0f)
+			{
+				Fielder.animation.Play("FielderStanding");
+				ThrowAnimationComplete = true;
+			}
+		}
+	}
+
+	// The near fielder goes for an early shot, the far one for the others, where the field has them; he runs
+	// FRONT to a well timed shot, RIGHT to an early one and LEFT to a late one, as the path table allows.
+	void SendFielder () {
+		int d = System.Array.IndexOf(Directions, PlaySceneUI.ShotDirection);
+		if(d < 0)
+		{
+			return;
+		}
+		bool[] near = { PlaySceneUI.SONear, PlaySceneUI.PONear, PlaySceneUI.CONear, PlaySceneUI.ECONear, PlaySceneUI.LONear,
+			PlaySceneUI.SLNear, PlaySceneUI.PLNear, PlaySceneUI.CLNear, PlaySceneUI.ECLNear, PlaySceneUI.LLNear };
+		bool[] far = { PlaySceneUI.SOFar, PlaySceneUI.POFar, PlaySceneUI.COFar, PlaySceneUI.ECOFar, PlaySceneUI.LOFar,
+			PlaySceneUI.SLFar, PlaySceneUI.PLFar, PlaySceneUI.CLFar, PlaySceneUI.ECLFar, PlaySceneUI.LLFar };
+		bool goesFar = far[d] && (PlaySceneUI.ShotTiming != "EARLY" || !near[d]);
+		if(!goesFar && !near[d])
+		{
+			return;
+		}
+		string side = goesFar ? "FRONT" : "RIGHT";
+		if(PlaySceneUI.ShotTiming == "EARLY")
+		{
+			side = "RIGHT";
+		}
+		else if(PlaySceneUI.ShotTiming == "LATE")
+		{
+			side = "LEFT";
+		}
+		GameObject path = FielderPath(Directions[d] + (goesFar ? "_FAR_" : "_NEAR_") + side);
+		if(path == null)
+		{
+			path = FielderPath(Directions[d] + (goesFar ? "_FAR_FRONT" : (side == "RIGHT" ? "_NEAR_LEFT" : "_NEAR_RIGHT")));
+		}
+		Fielder = GameObject.Find(goesFar ? FarFielders[d] : NearFielders[d]);
+		FielderiM = Fielder.GetComponent<iMove>();
+		FielderiM.moveToPath = true;
+		FielderiM.SetPath(WaypointManager.Paths[path.name]);
+		FielderiM.speed = 20f;
+		FielderiM.looptype = iMove.LoopType.none;
+		Fielder.animation.Play("FielderRunning");
+	}
+
+	GameObject FielderPath (string name) {
+		System.Reflection.FieldInfo field = GetType().GetField(name + "_path", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+		return field == null ? null : (GameObject)field.GetValue(this);
+	}
 }

@@ -461,8 +461,8 @@ public class PlaySceneUI : MonoBehaviour
             if (Overs == 0 || Overs == 5) { BowlerNumber = 1.0f; }
             else if (Overs == 1 || Overs == 6) { BowlerNumber = 1.1f; }
             else if (Overs == 2 || Overs == 7) { BowlerNumber = 1.2f; }
-            else if (Overs == 3) { BowlerNumber = 1.3f; }
-            else if (Overs == 4) { BowlerNumber = 1.4f; }
+            else if (Overs == 3 || Overs == 8) { BowlerNumber = 1.3f; }
+            else if (Overs == 4 || Overs == 9) { BowlerNumber = 1.4f; }
         }
         else if (StartScript.MaxOvers == 15)
         {

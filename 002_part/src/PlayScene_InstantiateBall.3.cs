@@ -1578,11 +1578,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.PONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[PO_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.PONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[PO_HIGH_THROW_path.name]);
 										}
@@ -1607,11 +1607,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.CONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[CO_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.CONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[CO_HIGH_THROW_path.name]);
 										}
@@ -1636,11 +1636,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.ECONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[ECO_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.ECONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[ECO_HIGH_THROW_path.name]);
 										}
@@ -1665,11 +1665,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.LONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[LO_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.LONear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[LO_HIGH_THROW_path.name]);
 										}
@@ -1694,11 +1694,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.SLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[SL_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.SLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[SL_HIGH_THROW_path.name]);
 										}
@@ -1723,11 +1723,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.PLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[PL_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.PLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[PL_HIGH_THROW_path.name]);
 										}
@@ -1752,11 +1752,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.CLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[CL_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.CLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[CL_HIGH_THROW_path.name]);
 										}
@@ -1781,11 +1781,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.ECLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[ECL_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.ECLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[ECL_HIGH_THROW_path.name]);
 										}
@@ -1810,11 +1810,11 @@ public partial class PlayScene_InstantiateBall : MonoBehaviour {
 									{
 										BalliM = Ball.GetComponent<iMove>();
 										
-										if(PlaySceneUI.SONear)
+										if(PlaySceneUI.LLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[LL_FRONT_THROW_path.name]);
 										}
-										else if(!PlaySceneUI.SONear)
+										else if(!PlaySceneUI.LLNear)
 										{
 											BalliM.SetPath(WaypointManager.Paths[LL_HIGH_THROW_path.name]);
 										}

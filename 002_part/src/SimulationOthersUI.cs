@@ -311,8 +311,6 @@ public class SimulationOthersUI : MonoBehaviour
                                 {
 									if (PlaySceneUI.Win) {
 										TournamentHomeUI.Winner = StartScript.HomeTeamName;
-										StartScript.WT20TrophyUnlocked = true;
-										StartScript.saveSettings ();
 									} else if (PlaySceneUI.Lose) {
 										TournamentHomeUI.Winner = StartScript.AwayTeamName;
 									}
@@ -329,7 +327,6 @@ public class SimulationOthersUI : MonoBehaviour
 							
 							PlaySceneUI.ResetMatch ();	
 							
-							TournamentHomeUI.SaveWT20 ();
 							Application.LoadLevel ("TournamentHome");
 						}//After 2 sec TimeAfterTeam2SimulationEnded
 					}//Team2SimulationEnded==true
@@ -558,8 +555,6 @@ public class SimulationOthersUI : MonoBehaviour
 								else if (TournamentHomeUI.matchesCompleted == 23) {
 									if (PlaySceneUI.Win) {
 										TournamentHomeUI.Winner = StartScript.HomeTeamName;
-										StartScript.WT20TrophyUnlocked = true;
-										StartScript.saveSettings ();
 									} else if (PlaySceneUI.Lose) {
 										TournamentHomeUI.Winner = StartScript.AwayTeamName;
 									}
@@ -576,7 +571,6 @@ public class SimulationOthersUI : MonoBehaviour
 							
 							PlaySceneUI.ResetMatch ();	
 							
-							TournamentHomeUI.SaveWT20 ();
 							Application.LoadLevel ("TournamentHome");
 						}//After 2 sec TimeAfterTeam1SimulationEnded
 					}//Team1SimulationEnded==true

@@ -639,13 +639,13 @@ public class TournamentHomeUI : MonoBehaviour
 		
 		if (StartScript.HomeTeamName != TeamName && StartScript.AwayTeamName != TeamName) {
 			if (SimulationOthersUI.Team1Wickets <= 9) {
-				team1Overs = float.Parse (SimulationOthersUI.Team1Balls.ToString ());
+				team1Overs = float.Parse (SimulationOthersUI.Team1Balls.ToString ()) / 6f;
 			} else if (SimulationOthersUI.Team1Wickets > 9) {
 				team1Overs = float.Parse (StartScript.MaxOvers.ToString ());
 			}
 			
 			if (SimulationOthersUI.Team2Wickets <= 9) {
-				team2Overs = float.Parse (SimulationOthersUI.Team2Balls.ToString ());
+				team2Overs = float.Parse (SimulationOthersUI.Team2Balls.ToString ()) / 6f;
 			} else if (SimulationOthersUI.Team2Wickets > 9) {
 				team2Overs = float.Parse (StartScript.MaxOvers.ToString ());
 			}
@@ -654,13 +654,13 @@ public class TournamentHomeUI : MonoBehaviour
 			team2Runs = float.Parse (SimulationOthersUI.Team2Score.ToString ());
 		} else if (StartScript.HomeTeamName != TeamName || StartScript.AwayTeamName != TeamName) {
 			if (PlaySceneUI.Wickets <= 9) {
-				team1Overs = float.Parse (PlaySceneUI.Balls.ToString ());
+				team1Overs = float.Parse (PlaySceneUI.Balls.ToString ()) / 6f;
 			} else if (PlaySceneUI.Wickets > 9) {
 				team1Overs = float.Parse (StartScript.MaxOvers.ToString ());
 			}
 			
 			if (SimulationSceneUI.SimWickets <= 9) {
-				team2Overs = float.Parse (SimulationSceneUI.SimBalls.ToString ());
+				team2Overs = float.Parse (SimulationSceneUI.SimBalls.ToString ()) / 6f;
 			} else if (SimulationSceneUI.SimWickets > 9) {
 				team2Overs = float.Parse (StartScript.MaxOvers.ToString ());
 			}
