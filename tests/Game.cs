@@ -9,21 +9,62 @@ using Xunit;
 static class Game
 {
 	public static StringWriter Output;
+	public static string Data;
 
-	public static string Start(int seed = 7)
+	public static void Start(int seed = 7, string data = null)
 	{
-		string data = Path.Combine(Path.GetTempPath(), "cricket-tests", Guid.NewGuid().ToString("N"));
+		Data = data ?? Path.Combine(Path.GetTempPath(), "cricket-tests", Guid.NewGuid().ToString("N"));
 		Output = new StringWriter();
 		Console.SetOut(Output);
 		Host.errors.Clear();
-		Player.Start(data, seed);
+		// The shared state as a new run of the game has it.
+		PlaySceneUI.ResetMatch();
+		StartScript.TournamentName = "FRIENDLY MATCH";
+		StartScript.HomeTeamName = "INDIA";
+		StartScript.AwayTeamName = "PAKISTAN";
+		StartScript.MaxOvers = 5;
+		StartScript.ControllerType = "Joystick";
+		CoinTossSceneUI.TossDecision = "BAT";
+		StartScript.AsiaCupTrophyUnlocked = false;
+		StartScript.WT20TrophyUnlocked = false;
+		Player.Start(Data, seed);
 		Player.Run(0.1f);
-		return data;
+	}
+
+	public static void ToMenu()
+	{
+		Start();
+		Do("click BG", "run 0.1");
+	}
+
+	// The squads loaded by the game's own loader, then the match intro, as the lineup scene would lead there.
+	public static void ToPlayScene(string toss = "BAT")
+	{
+		ToMenu();
+		CoinTossSceneUI.TossDecision = toss;
+		MainMenuSceneUI.LoadSquad();
+		Do("load MatchIntroScene", "run 10.1", "run 0.1");
+		Field.Give();
 	}
 
 	public static void Do(params string[] commands)
 	{
 		foreach (string command in commands) Player.Command(command);
+	}
+
+	public static void RunUntil(Func<bool> done, float seconds = 20)
+	{
+		for (float t = 0; t < seconds && !done(); t += Time.deltaTime) Player.Frame();
+		Assert.True(done());
+	}
+
+	public static float BallZ { get { return GameObject.Find("Ball").transform.position.z; } }
+
+	// Readies the batsman and waits for the delivery to reach the given distance down the pitch.
+	public static void BowlTo(float z)
+	{
+		Do("press space");
+		RunUntil(() => PlaySceneUI.BallBowled && BallZ >= z);
 	}
 
 	public static string Text(string name) { return GameObject.Find(name).guiText.text; }
