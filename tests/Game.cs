@@ -38,13 +38,23 @@ static class Game
 	}
 
 	// The squads loaded by the game's own loader, then the match intro, as the lineup scene would lead there.
-	public static void ToPlayScene(string toss = "BAT")
+	// The delivery's line, which the field setting picks at random, is set to the one the test needs.
+	public static void ToPlayScene(string toss = "BAT", string line = "OFFSTUMP")
 	{
 		ToMenu();
 		CoinTossSceneUI.TossDecision = toss;
 		MainMenuSceneUI.LoadSquad();
 		Do("load MatchIntroScene", "run 10.1", "run 0.1");
 		Field.Give();
+		PlaySceneUI.BallLine = line;
+	}
+
+	// A tap at the centre of a joystick's touch zone, and at an offset from it in the zone's half-sizes.
+	public static string Tap(string joystick, float dx = 0, float dy = 0)
+	{
+		Joystickcsharp stick = GameObject.Find(joystick).GetComponent<Joystickcsharp>();
+		Rect zone = stick.touchZone.width > 0 ? stick.touchZone : stick.guiTexture.pixelInset;
+		return (zone.x + zone.width / 2 * (1 + dx)) + " " + (zone.y + zone.height / 2 * (1 + dy));
 	}
 
 	public static void Do(params string[] commands)
@@ -71,13 +81,13 @@ static class Game
 }
 
 // Waypoints for the paths, as a scene's path prefabs would hold them: deliveries run from the bowler's end to the
-// batsman (waypoint 4 at z 17), shots from the bat into the field, throws back to the keeper, runs between the creases.
+// batsman (waypoint 3 at z 17), shots from the bat into the field, throws back to the keeper, runs between the creases.
 static class Field
 {
 	public static void Give()
 	{
 		Game.Do("path * 0,1,20 -5,1,30 -10,1,40 -15,1,50 -20,1,60 -25,1,70",
-			"path *_path_Prefab(Clone) -1,3,-17.5 -1,1,-8 -1,0,0 -1,1,8 -1,1,17 -1,1,30 -1,1,50",
+			"path *_path_Prefab(Clone) -1,3,-17.5 -1,1,-8 -1,0,0 -1,1,17 -1,1,30 -1,1,50",
 			"path *THROW* -20,1,60 -15,1,58 -10,1,56 -5,1,54 -2,1,52 -2,1,50",
 			"path *_FAR_* -22,1,62 -21,1,61 -20,1,60",
 			"path *_NEAR_* -12,1,42 -11,1,41 -10,1,40",
