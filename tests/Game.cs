@@ -31,17 +31,17 @@ static class Game
 		Player.Run(0.1f);
 	}
 
-	public static void ToMenu()
+	public static void ToMenu(int seed = 7)
 	{
-		Start();
+		Start(seed);
 		Do("click BG", "run 0.1");
 	}
 
 	// The squads loaded by the game's own loader, then the match intro, as the lineup scene would lead there.
 	// The delivery's line, which the field setting picks at random, is set to the one the test needs.
-	public static void ToPlayScene(string toss = "BAT", string line = "OFFSTUMP")
+	public static void ToPlayScene(string toss = "BAT", string line = "OFFSTUMP", int seed = 7)
 	{
-		ToMenu();
+		ToMenu(seed);
 		CoinTossSceneUI.TossDecision = toss;
 		MainMenuSceneUI.LoadSquad();
 		Do("load MatchIntroScene", "run 10.1", "run 0.1");

@@ -42,10 +42,11 @@ namespace UnityEngine
 			AddComponent(typeof(Transform));
 		}
 
+		// The newest live object of that name (a blank one made earlier stays behind a newer real one).
 		public static GameObject Find(string name)
 		{
-			foreach (GameObject o in Host.scene)
-				if (o && o.name == name) return o;
+			for (int i = Host.scene.Count - 1; i >= 0; i--)
+				if (Host.scene[i] && Host.scene[i].name == name) return Host.scene[i];
 			return Host.Make(name);
 		}
 
