@@ -86,7 +86,7 @@ public static class Player
 			case "contact": string[] pair = rest.Split('|'); Host.Contact(GameObject.Find(pair[0].Trim()), GameObject.Find(pair[1].Trim())); Frame(); break;
 			case "path": GivePath(w); break;
 			case "load": Host.Load(rest); break;
-			case "show": Show(); break;
+			case "show": if (rest == "") Show(); else Console.WriteLine(rest + ": " + GameObject.Find(rest).transform.position); break;
 			case "quit": Host.quit = true; break;
 			default: Console.WriteLine("unknown command: " + w[0]); break;
 		}

@@ -4,7 +4,7 @@ public class TrainingSceneUI : MonoBehaviour {
 
 	public static string BowlerType = "RF";
 	public static string BallLine = "OFFSTUMP";
-	public static string BallLength = "FULL";
+	public static string BallLength = "VERYSHORT";
 	public static bool BallInstanced = false;
 	public static bool ReadyToHit = false;
 	public static float TimeAfterReadyToHit = 0;
