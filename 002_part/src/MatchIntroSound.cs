@@ -7,7 +7,7 @@ public class MatchIntroSound : MonoBehaviour {
 
 	// Plays once when the match intro starts; PlaySceneUI.Reset clears the flag for the next ball.
 	void Update () {
-		if(BHSAudioPlayed == false && true)
+		if(BHSAudioPlayed == false)
 		{
 			audio.PlayOneShot(IntroMusic, 1.0f);
 			BHSAudioPlayed = true;

@@ -64,7 +64,7 @@ namespace UnityEngine
 
 		public static void Press(KeyCode key) { down.Add(key); }
 		public static void Hold(KeyCode key, bool on) { if (on) held.Add(key); else held.Remove(key); }
-		public static void Tap(float x, float y) { touches.Add(new Touch { position = new Vector2(x, y), tapCount = 1 }); }
+		public static void Tap(float x, float y) { touches.Add(new Touch { position = new Vector2(x, y) }); }
 		public static void Click(GameObject o) { pointer = o; Tap(-1, -1); }
 		public static void Contact(GameObject a, GameObject b) { contacts.Add(new[] { a, b }); }
 

@@ -17,11 +17,10 @@ namespace UnityEngine
 
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
 		{
-			Component component = original as Component;
-			GameObject copy = (component != null ? component.gameObject : (GameObject)original).Copy(null);
+			GameObject copy = ((GameObject)original).Copy(null);
 			copy.transform.position = position;
 			Host.scene.Add(copy);
-			return component != null ? (Object)copy.GetComponent(original.GetType()) : copy;
+			return copy;
 		}
 
 		public static void Destroy(Object obj)
@@ -162,7 +161,7 @@ namespace UnityEngine
 
 		public static Camera main { get { return GameObject.Find("Main Camera").GetComponent<Camera>(); } }
 
-		public Ray ScreenPointToRay(Vector3 position) { return new Ray(transform.position, position); }
+		public Ray ScreenPointToRay(Vector3 position) { return new Ray(); }
 	}
 
 	public class Renderer : Component
@@ -230,7 +229,7 @@ namespace UnityEngine
 		public float time;
 		internal bool playing;
 
-		public float normalizedTime { get { return time; } set { time = value; } }
+		public float normalizedTime { get { return time; } }
 	}
 
 	public class AudioSource : Behaviour

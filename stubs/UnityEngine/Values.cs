@@ -38,11 +38,8 @@ namespace UnityEngine
 		public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
 	}
 
-	public struct Ray
-	{
-		public Vector3 origin, screenPoint;
-		public Ray(Vector3 origin, Vector3 screenPoint) { this.origin = origin; this.screenPoint = screenPoint; }
-	}
+	// What a raycast hits comes from the input (see Physics.Raycast), not from the ray.
+	public struct Ray { }
 
 	public struct RaycastHit
 	{
@@ -52,7 +49,6 @@ namespace UnityEngine
 	public struct Touch
 	{
 		public Vector2 position;
-		public int tapCount;
 	}
 
 	public enum KeyCode { Space, LeftShift, UpArrow, DownArrow, LeftArrow, RightArrow, S, D, R, X }
