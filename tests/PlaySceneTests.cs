@@ -110,10 +110,16 @@ public class PlaySceneTests
 		Assert.Contains("<FirstName>1</FirstName>", File.ReadAllText(Game.Data + "/FriendlyMatchSave.xml"));
 
 		PlaySceneUI.BallLine = "OFFSTUMP";
+		Delivery(new[] { "press X" }, "contact Ball | KeeperVLP");
+		Assert.Equal("STROKE", PlaySceneUI.ShotType);
+		Assert.Equal(0.5f, GameObject.Find("NORUNBANNER2D").transform.localScale.x);
+		NextBall();
+
+		PlaySceneUI.BallLine = "OFFSTUMP";
 		Delivery(Slog, "contact Ball | Boundary");
 		Assert.Equal(4, PlaySceneUI.Score);
 		Assert.Equal(4, PlaySceneUI.StrikerScore);
-		Assert.Equal("SCORING AT 12 AN OVER", Game.Text("RemarkText"));
+		Assert.Equal("SCORING AT 8 AN OVER", Game.Text("RemarkText"));
 		Assert.Matches("sound: Four[1-5]", Game.Output.ToString());
 		NextBall();
 
@@ -136,7 +142,7 @@ public class PlaySceneTests
 		Assert.Equal("CAUGHT", BatsmanScript.currentRun);
 		Assert.Equal(2, PlaySceneUI.Wickets);
 		Assert.Equal(StartScript.HomePlayerName[3], PlaySceneUI.StrikerName);
-		Assert.Equal("0.5(5)", Game.Text("OversPanelText"));
+		Assert.Equal("1.0(5)", Game.Text("OversPanelText"));
 		Assert.Empty(Host.errors);
 	}
 
