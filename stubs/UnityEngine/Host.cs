@@ -40,18 +40,17 @@ namespace UnityEngine
 				if (f.GetValue(c) != null) continue;
 				if (f.FieldType == typeof(GameObject)) f.SetValue(c, new GameObject(f.Name));
 				else if (typeof(Component).IsAssignableFrom(f.FieldType)) f.SetValue(c, Make(f.Name).GetComponent(f.FieldType));
-				else if (typeof(Object).IsAssignableFrom(f.FieldType)) f.SetValue(c, Activator.CreateInstance(f.FieldType));
-				if (f.GetValue(c) is Object && !(f.GetValue(c) is Component)) ((Object)f.GetValue(c)).name = f.Name;
+				else if (typeof(Object).IsAssignableFrom(f.FieldType))
+				{
+					Object blank = (Object)Activator.CreateInstance(f.FieldType);
+					blank.name = f.Name;
+					f.SetValue(c, blank);
+				}
 			}
 			return c;
 		}
 
-		public static T Peek<T>(GameObject o) where T : Component
-		{
-			foreach (Component c in o.components)
-				if (c is T) return (T)c;
-			return null;
-		}
+		public static T Peek<T>(GameObject o) where T : Component { return (T)o.Existing(typeof(T)); }
 
 		public static void Load(string level)
 		{
@@ -123,7 +122,7 @@ namespace UnityEngine
 			if (pendingLevel != null) Load(pendingLevel);
 		}
 
-		static bool Touchable(GameObject o)
+		internal static bool Touchable(GameObject o)
 		{
 			if (!o) return false;
 			foreach (Component c in o.components)

@@ -57,11 +57,13 @@ namespace UnityEngine
 
 		public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
 
-		public Component GetComponent(Type type)
+		public Component GetComponent(Type type) { return Existing(type) ?? AddComponent(type); }
+
+		internal Component Existing(Type type)
 		{
 			foreach (Component c in components)
 				if (type.IsInstanceOfType(c)) return c;
-			return AddComponent(type);
+			return null;
 		}
 
 		public T GetComponentInChildren<T>() where T : Component

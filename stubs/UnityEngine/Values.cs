@@ -93,9 +93,7 @@ namespace UnityEngine
 		{
 			hit = new RaycastHit();
 			GameObject o = Host.pointer;
-			if (!o || !Host.scene.Contains(o)) return false;
-			foreach (Component c in o.components)
-				if (c is Collider && !((Collider)c).enabled) return false;
+			if (!Host.scene.Contains(o) || !Host.Touchable(o)) return false;
 			hit.collider = o.GetComponent<Collider>();
 			return true;
 		}
