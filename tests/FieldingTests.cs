@@ -86,6 +86,22 @@ public class FieldingTests
 	}
 
 	[Fact]
+	public void ABoundaryReachedAsRIsPressedAfterACompletedRunEndsTheRunning()
+	{
+		DriveToThirdMan();
+		Game.Do("press R");
+		Game.RunUntil(() => BatsmanScript.currentRun == "SINGLE", 3);
+		// The press of R in the frame the ball reaches the rope, as an engine running the batsman's script before the banners' leaves it.
+		BatsmanScript.currentRun = "FOUR";
+		PlaySceneUI.Running = true;
+		BatsmanScript.RunneriM = null;
+		Game.Do("run 0.5");
+		Assert.Empty(Host.errors);
+		Assert.False(PlaySceneUI.Running);
+		Assert.Equal(4, PlaySceneUI.Score);
+	}
+
+	[Fact]
 	public void TheKeeperRunsOutTheBatsmanShortOfHisGroundAndCompletedRunsCount()
 	{
 		DriveToThirdMan();

@@ -145,6 +145,7 @@ public class TournamentTests
 		PlaySceneUI.Win = true;
 		SimulationOthersUI.Team1Score = 100;
 		SimulationOthersUI.Team1Balls = 60;
+		SimulationOthersUI.Team1Wickets = 0;
 		SimulationOthersUI.Team2Score = 80;
 		SimulationOthersUI.Team2Balls = 60;
 		SimulationOthersUI.Team2Wickets = 3;

@@ -27,5 +27,13 @@ public class TrainingTests
 		Game.Do("run 0.5");
 		Assert.Equal(pitched.ToString(), Ball.ToString());
 		Assert.Empty(Host.errors);
+
+		// Any bowler's ball is a copy in the scene, not the prefab itself.
+		TrainingSceneUI.BowlerType = "LF";
+		Game.Do("load TrainingScene", "run 0.1");
+		TrainingSceneUI.BowlerType = "RF";
+		GameObject ball = Host.scene.Find(o => o.name == "Ball(Clone)");
+		Assert.NotNull(Host.Peek<BallCollision>(ball));
+		Assert.Equal(new Vector3(-1.25f, 3.75f, -20f).ToString(), Ball.ToString());
 	}
 }

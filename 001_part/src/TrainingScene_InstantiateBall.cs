@@ -12,10 +12,7 @@ public class TrainingScene_InstantiateBall : MonoBehaviour
 	{
 		if (!TrainingSceneUI.BallInstanced)
 		{
-			if (TrainingSceneUI.BowlerType == "RF")
-			{
-				Ball = (GameObject)Object.Instantiate(Ball, new Vector3(10f, 5f, 10f), Quaternion.identity);
-			}
+			Ball = (GameObject)Object.Instantiate(Ball, new Vector3(10f, 5f, 10f), Quaternion.identity);
 			Ball.AddComponent("SphereCollider");
 			Ball.AddComponent("Rigidbody");
 			Ball.AddComponent("BallCollision");

@@ -3838,11 +3838,11 @@ public class BatsmanScript : MonoBehaviour {
 				
 				else if(currentRun == "RUNOUT" || currentRun == "FOUR" || currentRun == "SIX" || currentRun == "CAUGHT" || currentRun == "RUNOUT")
 				{
-					BatsmaniM.Stop();
+					if(BatsmaniM) { BatsmaniM.Stop(); }
 					GameObject.Find("BatsmanVLP").animation.Play("BatsmanRunningIn");
 					GameObject.Find("BatsmanVLP").animation["BatsmanRunningIn"].speed = 0f;
 					
-					RunneriM.Stop();
+					if(RunneriM) { RunneriM.Stop(); }
 					GameObject.Find("BatsmanRunnerVLP").animation.Play("BatsmanRunningIn");
 					GameObject.Find("BatsmanRunnerVLP").animation["BatsmanRunningIn"].speed = 0f;
 					

@@ -582,7 +582,9 @@ public class SimulationOthersUI : MonoBehaviour
 	
 	public static void SimulateTeam1Score ()
 	{
-		if (StartScript.MaxOvers == 5) {
+		if (Team1Balls == 0) {
+			Team1MedRisk ();
+		} else if (StartScript.MaxOvers == 5) {
 			if ((Mathf.Round((float)Team1Score / Team1Balls * 6 * 10) / 10) < 13) {
 				Team1MedRisk ();
 			}
@@ -866,7 +868,9 @@ public class SimulationOthersUI : MonoBehaviour
 	
 	public static void SimulateTeam2Score ()
 	{	
-		if (StartScript.MaxOvers == 5) {
+		if (Team2Balls == 0) {
+			Team2MedRisk ();
+		} else if (StartScript.MaxOvers == 5) {
 			if ((Mathf.Round((float)Team2Score / Team2Balls * 6 * 10) / 10) < 13) {
 				Team2MedRisk ();
 			} else if ((Mathf.Round((float)Team2Score / Team2Balls * 6 * 10) / 10) >= 13) {
