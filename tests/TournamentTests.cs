@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class TournamentTests
 {
-	// A tournament as the team-selection scene (not in these parts) creates it, entered from the main menu.
+	// A tournament as the team-selection scene (not in these scripts) creates it, entered from the main menu.
 	static void Enter(string cup)
 	{
 		Game.ToMenu();

@@ -1,7 +1,0 @@
-using UnityEngine;
-
-public class CoinTossSound : MonoBehaviour {
-
-	// Set when the coin toss has sounded (the coin toss scene is not in these parts); PlaySceneUI.Reset clears it.
-	public static bool BHSAudioPlayed = false;
-}
