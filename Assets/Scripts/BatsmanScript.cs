@@ -33,7 +33,7 @@ public class BatsmanScript : MonoBehaviour {
 	public Joystickcsharp driveJoystick;
 	public Joystickcsharp slogJoystick;
 	public Joystickcsharp runJoystick;	
-	Rect joystickTexture;
+	Rect joystickRect;
 	public Joystickcsharp SOJoystick;
 	public Joystickcsharp POJoystick;
 	public Joystickcsharp COJoystick;
@@ -77,12 +77,12 @@ public class BatsmanScript : MonoBehaviour {
 		
 		if(StartScript.ControllerType == "Joystick")
 		{
-			joystickTexture = new Rect(Screen.height/6f,Screen.height/8f,Screen.height/3f,Screen.height/3f);
-			joystick.guiTexture.pixelInset = joystickTexture;
+			joystickRect = new Rect(Screen.height/6f,Screen.height/8f,Screen.height/3f,Screen.height/3f);
+			joystick.guiTexture.pixelInset = joystickRect;
 		}
 		else if(StartScript.ControllerType == "DirectionButtons")
 		{
-			joystickTexture = new Rect(Screen.height/6f,Screen.height/8f,Screen.height/3f,Screen.height/3f);
+			joystickRect = new Rect(Screen.height/6f,Screen.height/8f,Screen.height/3f,Screen.height/3f);
 		}
 		
 	}
@@ -114,29 +114,29 @@ public class BatsmanScript : MonoBehaviour {
 			ECLJoystick.touchZone = new Rect(0,0,0,0);
 			LLJoystick.touchZone = new Rect(0,0,0,0);
 			
-			joystickTexture = new Rect(Screen.height/6f,Screen.height/8f,Screen.height/3f,Screen.height/3f);
-			joystickBG.guiTexture.pixelInset = joystickTexture;
+			joystickRect = new Rect(Screen.height/6f,Screen.height/8f,Screen.height/3f,Screen.height/3f);
+			joystickBG.guiTexture.pixelInset = joystickRect;
 			
-			joystickTexture = new Rect(Screen.width-Screen.height/4f,Screen.height/4f,Screen.height/5f,Screen.height/5f);
-			defendJoystick.guiTexture.pixelInset = joystickTexture;
+			joystickRect = new Rect(Screen.width-Screen.height/4f,Screen.height/4f,Screen.height/5f,Screen.height/5f);
+			defendJoystick.guiTexture.pixelInset = joystickRect;
 			
-			joystickTexture = new Rect(
+			joystickRect = new Rect(
 				defendJoystick.guiTexture.pixelInset.x - Screen.height/5f,
 				defendJoystick.guiTexture.pixelInset.y - Screen.height/8f,
 				Screen.height/5f,Screen.height/5f);
-				driveJoystick.guiTexture.pixelInset = joystickTexture;
+				driveJoystick.guiTexture.pixelInset = joystickRect;
 			
-			joystickTexture = new Rect(
+			joystickRect = new Rect(
 				driveJoystick.guiTexture.pixelInset.x - Screen.height/5f,
 				defendJoystick.guiTexture.pixelInset.y,
 				Screen.height/5f,Screen.height/5f);
-				slogJoystick.guiTexture.pixelInset = joystickTexture;
+				slogJoystick.guiTexture.pixelInset = joystickRect;
 			
-			joystickTexture = new Rect(
+			joystickRect = new Rect(
 				defendJoystick.guiTexture.pixelInset.x - Screen.height/5f,
 				defendJoystick.guiTexture.pixelInset.y + Screen.height/8f,
 				Screen.height/5f,Screen.height/5f);
-				runJoystick.guiTexture.pixelInset = joystickTexture;
+				runJoystick.guiTexture.pixelInset = joystickRect;
 			
 			defendJoystick.touchZone.width = Screen.height/5f;
 			defendJoystick.touchZone.height = Screen.height/5f;
@@ -301,19 +301,19 @@ public class BatsmanScript : MonoBehaviour {
 				Screen.height/8f,Screen.height/8f);
 			
 			// Defend and Run Buttons
-			joystickTexture = new Rect(Screen.width-Screen.height/4f,Screen.height/6f,Screen.height/5f,Screen.height/5f);
-			defendJoystick.guiTexture.pixelInset = joystickTexture;
+			joystickRect = new Rect(Screen.width-Screen.height/4f,Screen.height/6f,Screen.height/5f,Screen.height/5f);
+			defendJoystick.guiTexture.pixelInset = joystickRect;
 			
 			defendJoystick.touchZone.width = Screen.height/5f;
 			defendJoystick.touchZone.height = Screen.height/5f;
 			defendJoystick.touchZone.x = Screen.width-Screen.height/4f;
 			defendJoystick.touchZone.y = Screen.height/6f;
 			
-			joystickTexture = new Rect(
+			joystickRect = new Rect(
 				Screen.width-Screen.height/4f,
 				defendJoystick.guiTexture.pixelInset.y + Screen.height/4f,
 				Screen.height/5f,Screen.height/5f);
-				runJoystick.guiTexture.pixelInset = joystickTexture;
+				runJoystick.guiTexture.pixelInset = joystickRect;
 			
 			runJoystick.touchZone.width = Screen.height/5f;
 			runJoystick.touchZone.height = Screen.height/5f;
@@ -323,11 +323,11 @@ public class BatsmanScript : MonoBehaviour {
 			// Slog and Drive buttons
 			if(PlaySceneUI.CurrentBattingMode == "SLOG")
 			{
-				joystickTexture = new Rect(
+				joystickRect = new Rect(
 					Screen.height/4f - Screen.height/5f,
 					defendJoystick.guiTexture.pixelInset.y,
 					Screen.height/4.75f,Screen.height/4.75f);
-					slogJoystick.guiTexture.pixelInset = joystickTexture;
+					slogJoystick.guiTexture.pixelInset = joystickRect;
 				
 				slogJoystick.touchZone.width = Screen.height/4.75f;
 				slogJoystick.touchZone.height = Screen.height/4.75f;
@@ -337,11 +337,11 @@ public class BatsmanScript : MonoBehaviour {
 				driveJoystick.guiTexture.color = new Color(0.1f,0.1f,0.1f);
 				slogJoystick.guiTexture.color = new Color(0.5f,0.5f,0.5f);
 				
-				joystickTexture = new Rect(
+				joystickRect = new Rect(
 					Screen.height/4f - Screen.height/5f,
 					defendJoystick.guiTexture.pixelInset.y + Screen.height/4f,
 					Screen.height/5f,Screen.height/5f);
-					driveJoystick.guiTexture.pixelInset = joystickTexture;
+					driveJoystick.guiTexture.pixelInset = joystickRect;
 				
 				driveJoystick.touchZone.width = Screen.height/5f;
 				driveJoystick.touchZone.height = Screen.height/5f;
@@ -351,22 +351,22 @@ public class BatsmanScript : MonoBehaviour {
 			}
 			else if(PlaySceneUI.CurrentBattingMode == "DRIVE")
 			{
-				joystickTexture = new Rect(
+				joystickRect = new Rect(
 					Screen.height/4f - Screen.height/5f,
 					defendJoystick.guiTexture.pixelInset.y,
 					Screen.height/5f,Screen.height/5f);
-					slogJoystick.guiTexture.pixelInset = joystickTexture;
+					slogJoystick.guiTexture.pixelInset = joystickRect;
 				
 				slogJoystick.touchZone.width = Screen.height/5f;
 				slogJoystick.touchZone.height = Screen.height/5f;
 				slogJoystick.touchZone.x = Screen.height/4f - Screen.height/5f;
 				slogJoystick.touchZone.y = defendJoystick.guiTexture.pixelInset.y;
 				
-				joystickTexture = new Rect(
+				joystickRect = new Rect(
 					Screen.height/4f - Screen.height/5f,
 					defendJoystick.guiTexture.pixelInset.y + Screen.height/4f,
 					Screen.height/4.75f,Screen.height/4.75f);
-					driveJoystick.guiTexture.pixelInset = joystickTexture;
+					driveJoystick.guiTexture.pixelInset = joystickRect;
 				
 				driveJoystick.touchZone.width = Screen.height/4.75f;
 				driveJoystick.touchZone.height = Screen.height/4.75f;

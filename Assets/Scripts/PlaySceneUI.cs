@@ -874,7 +874,7 @@ public class PlaySceneUI : MonoBehaviour
 
         Out_RunBanners2DAnimation.TimeAfterAnimating = 0;
         Out_RunBanners2DAnimation.AnimateOutAndRunTiming = true;
-        Out_RunBanners2DAnimation.BannerPos = new Vector3(0, 0, 0);
+        Out_RunBanners2DAnimation.BannerScale = new Vector3(0, 0, 0);
         Out_RunBanners2DAnimation.ResetPos = new Vector3(0f, 0f, 0f);
         TimingBanner2DAnimation.TimeAfterAnimating = 0;
 
@@ -1555,7 +1555,7 @@ public class PlaySceneUI : MonoBehaviour
 
         Out_RunBanners2DAnimation.TimeAfterAnimating = 0;
         Out_RunBanners2DAnimation.AnimateOutAndRunTiming = true;
-        Out_RunBanners2DAnimation.BannerPos = new Vector3(0, 0, 0);
+        Out_RunBanners2DAnimation.BannerScale = new Vector3(0, 0, 0);
         Out_RunBanners2DAnimation.ResetPos = new Vector3(0f, 0f, 0f);
         TimingBanner2DAnimation.TimeAfterAnimating = 0;
     }

@@ -1,8 +1,8 @@
 using UnityEngine;
 
 public class PlaySceneUI_ReadyToPlayButton : MonoBehaviour {	
-	Rect TransformlocalScale;
-	Rect TransformlocalScale1;
+	Rect ReadyButtonRect;
+	Rect ExitButtonRect;
     public Joystickcsharp readyJoy;
     public Joystickcsharp ExitJoy;
 
@@ -15,22 +15,22 @@ public class PlaySceneUI_ReadyToPlayButton : MonoBehaviour {
 
         if (!PlaySceneUI.ReadyToHit)
         {
-            TransformlocalScale = new Rect( (Screen.width/2) - (Screen.width/ 6), (Screen.height/2) - (Screen.height/20), Screen.width/3, Screen.height/4);
-            readyJoy.guiTexture.pixelInset = TransformlocalScale;
-            readyJoy.touchZone = TransformlocalScale;
+            ReadyButtonRect = new Rect( (Screen.width/2) - (Screen.width/ 6), (Screen.height/2) - (Screen.height/20), Screen.width/3, Screen.height/4);
+            readyJoy.guiTexture.pixelInset = ReadyButtonRect;
+            readyJoy.touchZone = ReadyButtonRect;
 
         }
         else if (PlaySceneUI.ReadyToHit)
         {
-            TransformlocalScale = new Rect(0, 0, 0, 0);
-            readyJoy.guiTexture.pixelInset = TransformlocalScale;
-            readyJoy.touchZone = TransformlocalScale;
+            ReadyButtonRect = new Rect(0, 0, 0, 0);
+            readyJoy.guiTexture.pixelInset = ReadyButtonRect;
+            readyJoy.touchZone = ReadyButtonRect;
 
         }
 
-        TransformlocalScale1 = new Rect(0, Screen.height - (Screen.height / 3), Screen.width/10, Screen.width/10);
-        ExitJoy.guiTexture.pixelInset = TransformlocalScale1;
-        ExitJoy.touchZone = TransformlocalScale1;
+        ExitButtonRect = new Rect(0, Screen.height - (Screen.height / 3), Screen.width/10, Screen.width/10);
+        ExitJoy.guiTexture.pixelInset = ExitButtonRect;
+        ExitJoy.touchZone = ExitButtonRect;
 
 
 		if(readyJoy.tapCount == 1  ||  Input.GetKeyDown("space"))

@@ -3,7 +3,7 @@ using UnityEngine;
 public class StandingsWT20UI : MonoBehaviour {
 	
 	
-	private Vector3 resetPos;
+	private Vector3 zeroSize;
 	
 	// Use this for initialization
 	void  Start (){
@@ -36,17 +36,17 @@ public class StandingsWT20UI : MonoBehaviour {
 			GameObject.Find("SemiFinal1TeamsText").guiText.text = "";
 			GameObject.Find("SemiFinal2TeamsText").guiText.text = "";
 			
-			resetPos = new Vector3(0, 0, 0);
-			GameObject.Find("SemiFinal1TextBoard").transform.localScale = resetPos;
-			GameObject.Find("SemiFinal1TeamsBoard").transform.localScale = resetPos;
-			GameObject.Find("SemiFinal2TextBoard").transform.localScale = resetPos;
-			GameObject.Find("SemiFinal2TeamsBoard").transform.localScale = resetPos;
+			zeroSize = new Vector3(0, 0, 0);
+			GameObject.Find("SemiFinal1TextBoard").transform.localScale = zeroSize;
+			GameObject.Find("SemiFinal1TeamsBoard").transform.localScale = zeroSize;
+			GameObject.Find("SemiFinal2TextBoard").transform.localScale = zeroSize;
+			GameObject.Find("SemiFinal2TeamsBoard").transform.localScale = zeroSize;
 			GameObject.Find("SemiFinal1Text").guiText.text = "";
 			GameObject.Find("SemiFinal2Text").guiText.text = "";
 			GameObject.Find("FinalText").guiText.text = "";
 			GameObject.Find("FinalTeamsText").guiText.text = "";
-			GameObject.Find("FinalTextBoard").transform.localScale = resetPos;
-			GameObject.Find("FinalTeamsBoard").transform.localScale = resetPos;
+			GameObject.Find("FinalTextBoard").transform.localScale = zeroSize;
+			GameObject.Find("FinalTeamsBoard").transform.localScale = zeroSize;
 		}
 		//This is for Group B
 		else if(StandingsWT20MenuUI.GroupSelected == "GroupB")
@@ -62,23 +62,23 @@ public class StandingsWT20UI : MonoBehaviour {
 			GameObject.Find("SemiFinal1TeamsText").guiText.text = "";
 			GameObject.Find("SemiFinal2TeamsText").guiText.text = "";
 			
-			resetPos = new Vector3(0, 0, 0);
-			GameObject.Find("SemiFinal1TextBoard").transform.localScale = resetPos;
-			GameObject.Find("SemiFinal1TeamsBoard").transform.localScale = resetPos;
-			GameObject.Find("SemiFinal2TextBoard").transform.localScale = resetPos;
-			GameObject.Find("SemiFinal2TeamsBoard").transform.localScale = resetPos;
+			zeroSize = new Vector3(0, 0, 0);
+			GameObject.Find("SemiFinal1TextBoard").transform.localScale = zeroSize;
+			GameObject.Find("SemiFinal1TeamsBoard").transform.localScale = zeroSize;
+			GameObject.Find("SemiFinal2TextBoard").transform.localScale = zeroSize;
+			GameObject.Find("SemiFinal2TeamsBoard").transform.localScale = zeroSize;
 			GameObject.Find("SemiFinal1Text").guiText.text = "";
 			GameObject.Find("SemiFinal2Text").guiText.text = "";
 			GameObject.Find("FinalText").guiText.text = "";
 			GameObject.Find("FinalTeamsText").guiText.text = "";
-			GameObject.Find("FinalTextBoard").transform.localScale = resetPos;
-			GameObject.Find("FinalTeamsBoard").transform.localScale = resetPos;
+			GameObject.Find("FinalTextBoard").transform.localScale = zeroSize;
+			GameObject.Find("FinalTeamsBoard").transform.localScale = zeroSize;
 		}
 		else if(StandingsWT20MenuUI.GroupSelected == "Finals")
 		{
-			resetPos = new Vector3(0, 0, 0);
-			GameObject.Find("PointsBoard").transform.localScale = resetPos;
-			GameObject.Find("CategoryBoard").transform.localScale = resetPos;
+			zeroSize = new Vector3(0, 0, 0);
+			GameObject.Find("PointsBoard").transform.localScale = zeroSize;
+			GameObject.Find("CategoryBoard").transform.localScale = zeroSize;
 			GameObject.Find("LeagueTeamsText").guiText.text = "";
 			GameObject.Find("TeamsPlayedText").guiText.text = "";
 			GameObject.Find("TeamsWonText").guiText.text = "";
