@@ -3590,8 +3590,7 @@ public class BatsmanScript : MonoBehaviour {
 					// Reflect the image
 					if(PlaySceneUI.StrikerBat == "LEFT")
 					{
-						PlaySceneUI.resetPos = new Vector3 (0,180,0);
-						GameObject.Find ("BatsmanVLP").transform.eulerAngles = PlaySceneUI.resetPos;
+						GameObject.Find ("BatsmanVLP").transform.eulerAngles = new Vector3 (0,180,0);
 					}
 					
 					if(!BatsmaniM)
@@ -3638,8 +3637,7 @@ public class BatsmanScript : MonoBehaviour {
 					if(!RunneriM)
 					{
 						// Reflect the image
-						PlaySceneUI.resetPos = new Vector3 (0,0,0);
-						GameObject.Find ("BatsmanRunnerVLP").transform.eulerAngles = PlaySceneUI.resetPos;
+						GameObject.Find ("BatsmanRunnerVLP").transform.eulerAngles = new Vector3 (0,0,0);
 						
 						RunneriM = GameObject.Find("BatsmanRunnerVLP").GetComponent<iMove>();
 						

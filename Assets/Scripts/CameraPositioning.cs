@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class CameraPositioning : MonoBehaviour {
 
-	private Vector3 TransformPosition;
-
-	private Vector3 TransformAngle;
-
 	// Use this for initialization
 	void Start () {
 	
@@ -24,10 +20,8 @@ public class CameraPositioning : MonoBehaviour {
 							camera.isOrthoGraphic = false;
 							camera.fieldOfView = 14.0f;
 
-							TransformPosition = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -60.00f);
-							TransformAngle = new Vector3 (23.0f, 0.0f, 0.0f);
-							camera.transform.position = TransformPosition;
-							camera.transform.eulerAngles = TransformAngle;
+							camera.transform.position = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -60.00f);
+							camera.transform.eulerAngles = new Vector3 (23.0f, 0.0f, 0.0f);
 							
 							if (GameObject.Find ("Ball").transform.position.y >= 4) {
 								transform.LookAt (new Vector3 (GameObject.Find ("Ball").transform.position.x,
@@ -42,10 +36,8 @@ public class CameraPositioning : MonoBehaviour {
 							camera.isOrthoGraphic = false;
 							camera.fieldOfView = 14.0f;
 
-							TransformPosition = new Vector3 (0.00f, 60.00f, -80.00f);
-							TransformAngle = new Vector3 (23.0f, 0.0f, 0.0f);
-							camera.transform.position = TransformPosition;
-							camera.transform.eulerAngles = TransformAngle;
+							camera.transform.position = new Vector3 (0.00f, 60.00f, -80.00f);
+							camera.transform.eulerAngles = new Vector3 (23.0f, 0.0f, 0.0f);
 							
 							if (GameObject.Find ("Ball").transform.position.y >= 4) {
 								transform.LookAt (new Vector3 (GameObject.Find ("Ball").transform.position.x,
@@ -60,10 +52,8 @@ public class CameraPositioning : MonoBehaviour {
 							camera.isOrthoGraphic = false;
 							camera.fieldOfView = 14.0f;
 
-							TransformPosition = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -140.00f);
-							TransformAngle = new Vector3 (23.0f, 0.0f, 0.0f);
-							camera.transform.position = TransformPosition;
-							camera.transform.eulerAngles = TransformAngle;
+							camera.transform.position = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -140.00f);
+							camera.transform.eulerAngles = new Vector3 (23.0f, 0.0f, 0.0f);
 							
 							if (GameObject.Find ("Ball").transform.position.y >= 4) {
 								transform.LookAt (new Vector3 (GameObject.Find ("Ball").transform.position.x,
@@ -78,10 +68,8 @@ public class CameraPositioning : MonoBehaviour {
 							camera.isOrthoGraphic = false;
 							camera.fieldOfView = 14.0f;
 	
-							TransformPosition = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -200.00f);
-							TransformAngle = new Vector3 (23.0f, 0.0f, 0.0f);
-							camera.transform.position = TransformPosition;
-							camera.transform.eulerAngles = TransformAngle;
+							camera.transform.position = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -200.00f);
+							camera.transform.eulerAngles = new Vector3 (23.0f, 0.0f, 0.0f);
 							
 							if (GameObject.Find ("Ball").transform.position.y >= 4) {
 								transform.LookAt (new Vector3 (GameObject.Find ("Ball").transform.position.x,
@@ -96,10 +84,8 @@ public class CameraPositioning : MonoBehaviour {
 							camera.isOrthoGraphic = false;
 							camera.fieldOfView = 14.0f;
 	
-							TransformPosition = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -180.00f);
-							TransformAngle = new Vector3 (23.0f, 0.0f, 0.0f);
-							camera.transform.position = TransformPosition;
-							camera.transform.eulerAngles = TransformAngle;
+							camera.transform.position = new Vector3 (GameObject.Find ("Ball").transform.position.x, 60.00f, -180.00f);
+							camera.transform.eulerAngles = new Vector3 (23.0f, 0.0f, 0.0f);
 							
 							if (GameObject.Find ("Ball").transform.position.y >= 4) {
 								transform.LookAt (new Vector3 (GameObject.Find ("Ball").transform.position.x,
@@ -117,10 +103,8 @@ public class CameraPositioning : MonoBehaviour {
 				camera.isOrthoGraphic = true;
 				camera.fieldOfView = 15.0f;
 
-				TransformPosition = new Vector3 (0.00f, 12.00f, -35.00f);
-				TransformAngle = new Vector3 (15.0f, 0.0f, 0.0f);
-				camera.transform.position = TransformPosition;
-				camera.transform.eulerAngles = TransformAngle;
+				camera.transform.position = new Vector3 (0.00f, 12.00f, -35.00f);
+				camera.transform.eulerAngles = new Vector3 (15.0f, 0.0f, 0.0f);
 				
 				transform.LookAt (new Vector3 (GameObject.Find ("CamCube").transform.position.x, GameObject.Find ("CamCube").transform.position.y,
 					GameObject.Find ("CamCube").transform.position.z));

@@ -2,8 +2,6 @@ using UnityEngine;
 
 public class MainMenuCam : MonoBehaviour {
 
-	Vector3 pos;
-	
 	void Start () {
 	
 	}
@@ -11,13 +9,11 @@ public class MainMenuCam : MonoBehaviour {
 	void Update () {
 		if(MainMenuSceneUI.CurrentPage==1)
 		{
-			pos=new Vector3(0,0,-10);
-			transform.position=pos;
+			transform.position=new Vector3(0,0,-10);
 		}
 		if(MainMenuSceneUI.CurrentPage==2)
 		{
-			pos=new Vector3(50,0,-10);
-			transform.position=pos;
+			transform.position=new Vector3(50,0,-10);
 		}
 	}
 }

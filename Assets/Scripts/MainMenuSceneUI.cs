@@ -3,7 +3,6 @@ using System.IO;
 using System.Xml;
 
 public class MainMenuSceneUI : MonoBehaviour {
-	Vector3 resetPos;
 	
 	public static XmlDocument xmlDoc = new XmlDocument();
 	static string filepath = string.Empty;
@@ -15,8 +14,7 @@ public class MainMenuSceneUI : MonoBehaviour {
 
 		//RateBox
 		GameObject.Find("RateBox").renderer.material.mainTexture = TitleSceneUI.RateTexture;
-		resetPos = new Vector3 (1.525245f,2.542075f,1);
-		GameObject.Find("RateBox").transform.localScale = resetPos;
+		GameObject.Find("RateBox").transform.localScale = new Vector3 (1.525245f,2.542075f,1);
 		GameObject.Find("RateBoxClose").renderer.material.mainTexture = TitleSceneUI.RateClose;
 		
 		GameObject.Find("RateBox").renderer.enabled = true;
@@ -51,18 +49,14 @@ public class MainMenuSceneUI : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		if(StartScript.ControllerType == "Joystick"){
-			resetPos = new Vector3 (1.15f,1.5f,0.25f);
-			GameObject.Find("JoystickButton").transform.localScale = resetPos;
+			GameObject.Find("JoystickButton").transform.localScale = new Vector3 (1.15f,1.5f,0.25f);
 			
-			resetPos = new Vector3 (1,1,0.18f);
-			GameObject.Find("DirectionButtonsButton").transform.localScale = resetPos;
+			GameObject.Find("DirectionButtonsButton").transform.localScale = new Vector3 (1,1,0.18f);
 		}
 		else if(StartScript.ControllerType == "DirectionButtons"){
-			resetPos = new Vector3 (1.15f,1.5f,0.25f);
-			GameObject.Find("DirectionButtonsButton").transform.localScale = resetPos;
+			GameObject.Find("DirectionButtonsButton").transform.localScale = new Vector3 (1.15f,1.5f,0.25f);
 			
-			resetPos = new Vector3 (1,1,0.18f);
-			GameObject.Find("JoystickButton").transform.localScale = resetPos;
+			GameObject.Find("JoystickButton").transform.localScale = new Vector3 (1,1,0.18f);
 		}
 		
 		
@@ -74,8 +68,7 @@ public class MainMenuSceneUI : MonoBehaviour {
 			{
 				if(hit.collider.name == "RateBoxClose"){
 					
-					resetPos = new Vector3 (0,0,0);
-					GameObject.Find("RateBox").transform.localScale = resetPos;
+					GameObject.Find("RateBox").transform.localScale = new Vector3 (0,0,0);
 					GameObject.Find("RateBox").renderer.enabled = false;
 					GameObject.Find("RateBoxClose").renderer.enabled = false;
 					GameObject.Find("RateBoxClose").GetComponent<BoxCollider>().enabled = false;
@@ -84,8 +77,7 @@ public class MainMenuSceneUI : MonoBehaviour {
 					
 				}
 				else if(hit.collider.name == "RateStoreListing"){
-					resetPos = new Vector3 (0,0,0);
-					GameObject.Find("RateBox").transform.localScale = resetPos;
+					GameObject.Find("RateBox").transform.localScale = new Vector3 (0,0,0);
 					GameObject.Find("RateBox").renderer.enabled = false;
 					GameObject.Find("RateBoxClose").renderer.enabled = false;
 					GameObject.Find("RateBoxClose").GetComponent<BoxCollider>().enabled = false;

@@ -36,7 +36,6 @@ public class PlaySceneUI : MonoBehaviour
     public static string ShotType = string.Empty;
     public static string ShotDirection = string.Empty;
     public Vector2 TextPos;
-    private Rect TransformlocalScale1;
 
     public static bool Paused = false;
 
@@ -80,8 +79,7 @@ public class PlaySceneUI : MonoBehaviour
     {
 
         //FindObjects//
-        TransformlocalScale1 = new Rect(-Screen.width / 3, Screen.height / 6, Screen.width / 10, Screen.width / 10);
-        GameObject.Find("BowlerType").guiTexture.pixelInset = TransformlocalScale1;
+        GameObject.Find("BowlerType").guiTexture.pixelInset = new Rect(-Screen.width / 3, Screen.height / 6, Screen.width / 10, Screen.width / 10);
         GameObject.Find("ScorePanel").guiTexture.texture = TitleSceneUI.ScorePanel;
         GameObject.Find("Pitch").renderer.material.mainTexture = TitleSceneUI.Pitch;
 
