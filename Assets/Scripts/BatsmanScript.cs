@@ -568,7 +568,7 @@ public class BatsmanScript : MonoBehaviour {
 							
 							///////////////////////////////////////////////////////
 							// Key Press
-							if(Input.GetKeyDown(KeyCode.X) || defendJoystick.tapCount == 1f)
+							if(Input.GetKeyDown(KeyCode.X) || defendJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotType = "STROKE";
 								KeyPressfunc();
@@ -576,7 +576,7 @@ public class BatsmanScript : MonoBehaviour {
 							// PO Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= 0.5f && joystick.position.y > 0f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "PO";
 								PlaySceneUI.ShotType = "SLOG";
@@ -614,7 +614,7 @@ public class BatsmanScript : MonoBehaviour {
 							// SO Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= 1f && joystick.position.y > 0.5f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "SO";
 								PlaySceneUI.ShotType = "SLOG";
@@ -657,7 +657,7 @@ public class BatsmanScript : MonoBehaviour {
 							// ECO Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= -0.5f && joystick.position.y >= -1f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "ECO";
 								PlaySceneUI.ShotType = "SLOG";
@@ -700,7 +700,7 @@ public class BatsmanScript : MonoBehaviour {
 							// CO Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= 0f && joystick.position.y > -0.5f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "CO";
 								PlaySceneUI.ShotType = "SLOG";
@@ -743,7 +743,7 @@ public class BatsmanScript : MonoBehaviour {
 							// LO Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -0.5f && joystick.position.x < 0f) && (joystick.position.y <= 1f && joystick.position.y >= -1f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "LO";
 								PlaySceneUI.ShotType = "SLOG";
@@ -786,7 +786,7 @@ public class BatsmanScript : MonoBehaviour {
 							// PL Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.RightArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= 0.5f && joystick.position.y > 0f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "PL";
 								PlaySceneUI.ShotType = "SLOG";
@@ -829,7 +829,7 @@ public class BatsmanScript : MonoBehaviour {
 							// SL Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= 1f && joystick.position.y > 0.5f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "SL";
 								PlaySceneUI.ShotType = "SLOG";
@@ -872,7 +872,7 @@ public class BatsmanScript : MonoBehaviour {
 							// ECL Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.RightArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= -0.5f && joystick.position.y >= -1f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "ECL";
 								PlaySceneUI.ShotType = "SLOG";
@@ -915,7 +915,7 @@ public class BatsmanScript : MonoBehaviour {
 							// CL Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.RightArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= 0f && joystick.position.y > -0.5f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "CL";
 								PlaySceneUI.ShotType = "SLOG";
@@ -958,7 +958,7 @@ public class BatsmanScript : MonoBehaviour {
 							// LL Slog
 							else if(Input.GetKey(KeyCode.LeftShift) && Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x >= 0f && joystick.position.x <= 0.5f) && (joystick.position.y <= 1f && joystick.position.y >= -1f) &&
-								slogJoystick.tapCount == 1f)
+								slogJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "LL";
 								PlaySceneUI.ShotType = "SLOG";
@@ -1003,7 +1003,7 @@ public class BatsmanScript : MonoBehaviour {
 							// PO Drive
 							else if(Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= 0.5f && joystick.position.y > 0f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "PO";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1041,7 +1041,7 @@ public class BatsmanScript : MonoBehaviour {
 							// SO Drive
 							else if(Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= 1f && joystick.position.y > 0.5f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "SO";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1084,7 +1084,7 @@ public class BatsmanScript : MonoBehaviour {
 							// ECO Drive
 							else if(Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= -0.5f && joystick.position.y >= -1f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "ECO";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1127,7 +1127,7 @@ public class BatsmanScript : MonoBehaviour {
 							// CO Drive
 							else if(Input.GetKey(KeyCode.LeftArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -1 && joystick.position.x < -0.5f) && (joystick.position.y <= 0f && joystick.position.y > -0.5f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "CO";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1170,7 +1170,7 @@ public class BatsmanScript : MonoBehaviour {
 							// LO Drive
 							else if(Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.S) ||
 								(joystick.position.x >= -0.5f && joystick.position.x < 0f) && (joystick.position.y <= 1f && joystick.position.y >= -1f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "LO";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1213,7 +1213,7 @@ public class BatsmanScript : MonoBehaviour {
 							// PL Drive
 							else if(Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.RightArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= 0.5f && joystick.position.y > 0f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "PL";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1256,7 +1256,7 @@ public class BatsmanScript : MonoBehaviour {
 							// SL Drive
 							else if(Input.GetKey(KeyCode.UpArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= 1f && joystick.position.y > 0.5f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "SL";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1299,7 +1299,7 @@ public class BatsmanScript : MonoBehaviour {
 							// ECL Drive
 							else if(Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.RightArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= -0.5f && joystick.position.y >= -1f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "ECL";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1342,7 +1342,7 @@ public class BatsmanScript : MonoBehaviour {
 							// CL Drive
 							else if(Input.GetKey(KeyCode.RightArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x > 0.5f && joystick.position.x <= 1f) && (joystick.position.y <= 0f && joystick.position.y > -0.5f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "CL";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1385,7 +1385,7 @@ public class BatsmanScript : MonoBehaviour {
 							// LL Drive
 							else if(Input.GetKey(KeyCode.DownArrow) && Input.GetKey(KeyCode.D) ||
 								(joystick.position.x >= 0f && joystick.position.x <= 0.5f) && (joystick.position.y <= 1f && joystick.position.y >= -1f) &&
-								driveJoystick.tapCount == 1f)
+								driveJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotDirection = "LL";
 								PlaySceneUI.ShotType = "DRIVE";
@@ -1599,7 +1599,7 @@ public class BatsmanScript : MonoBehaviour {
 							///////////////////////////////////////////////////////
 							// Key Press
 							// Stroke
-							if(Input.GetKeyDown(KeyCode.X)|| defendJoystick.tapCount == 1f)
+							if(Input.GetKeyDown(KeyCode.X)|| defendJoystick.tapCount == 1)
 							{
 								PlaySceneUI.ShotType = "STROKE";
 								KeyPressfunc();
@@ -2440,7 +2440,7 @@ public class BatsmanScript : MonoBehaviour {
 					{
 						if(!PlaySceneUI.ScoreUpdated && currentRun != "THREE")
 						{
-							if(Input.GetKey(KeyCode.R) || runJoystick.tapCount == 1f)
+							if(Input.GetKey(KeyCode.R) || runJoystick.tapCount == 1)
 							{
 								PlaySceneUI.Running = true;
 								RunneriM = null;

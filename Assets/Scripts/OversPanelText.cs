@@ -14,7 +14,7 @@ public class OversPanelText : MonoBehaviour {
 	
 	void Update()
 	{
-		guiText.text = string.Empty + PlaySceneUI.Overs + "." + (PlaySceneUI.Balls % 6) + "(" + StartScript.MaxOvers + ")";
+		guiText.text = "" + PlaySceneUI.Overs + "." + (PlaySceneUI.Balls % 6) + "(" + StartScript.MaxOvers + ")";
 	}
 
 }

@@ -36,7 +36,7 @@ public class PlaySceneBowlerScript : MonoBehaviour {
 						
 						if (animation["FastBowling"].time < 11.0f) {
 
-							TransformPosition = (transform.position);
+							TransformPosition = transform.position;
 							TransformPosition.z += 5.8f * Time.deltaTime;
 							transform.position = TransformPosition;
 
@@ -60,7 +60,7 @@ public class PlaySceneBowlerScript : MonoBehaviour {
 					if (PlaySceneUI.BallBowled == false) {
 						if (animation["SpinBowling"].time < 3.0f) {
 
-							TransformPosition = (transform.position);
+							TransformPosition = transform.position;
 							if (animation["SpinBowling"].time < 2) {
 								animation["SpinBowling"].speed = 1.0f;
 								TransformPosition.z += 3f * Time.deltaTime;

@@ -404,7 +404,7 @@ public class PlaySceneUI : MonoBehaviour
         {
             if (Balls >= 1)
             {
-                GameObject.Find("RemarkText").guiText.text = "SCORING AT " + (Mathf.Round(((float)(((float)Score / (float)Balls) * 6)) * 10) / 10f) + " AN OVER";
+                GameObject.Find("RemarkText").guiText.text = "SCORING AT " + (Mathf.Round((float)Score / Balls * 6 * 10) / 10f) + " AN OVER";
             }
         }
         else if (CoinTossSceneUI.TossDecision == "BOWL")

@@ -69,7 +69,7 @@ public class SimulationSceneUI : MonoBehaviour {
 
 		if(SimBalls >= 1)
 		{
-			SimRunRate = ((float)SimScore / (float)SimBalls) * 6;
+			SimRunRate = (float)SimScore / SimBalls * 6;
 			SimRunRate = Mathf.Round(SimRunRate*10) /10;
 		}
 

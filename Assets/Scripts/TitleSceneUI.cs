@@ -130,7 +130,7 @@ using System.Xml;
 		public static Texture2D IndianT20;
 		public static Texture2D JoystickButton;
 		public static Texture2D DirectionButtonsButton;
-		public static System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+		public static XmlDocument xmlDoc = new XmlDocument();
 		static string filepath= string.Empty;
 
 		// Use this for initialization

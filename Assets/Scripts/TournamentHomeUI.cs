@@ -639,34 +639,34 @@ public class TournamentHomeUI : MonoBehaviour
 		
 		if (StartScript.HomeTeamName != TeamName && StartScript.AwayTeamName != TeamName) {
 			if (SimulationOthersUI.Team1Wickets <= 9) {
-				team1Overs = float.Parse (SimulationOthersUI.Team1Balls.ToString ()) / 6f;
+				team1Overs = SimulationOthersUI.Team1Balls / 6f;
 			} else if (SimulationOthersUI.Team1Wickets > 9) {
-				team1Overs = float.Parse (StartScript.MaxOvers.ToString ());
+				team1Overs = StartScript.MaxOvers;
 			}
 			
 			if (SimulationOthersUI.Team2Wickets <= 9) {
-				team2Overs = float.Parse (SimulationOthersUI.Team2Balls.ToString ()) / 6f;
+				team2Overs = SimulationOthersUI.Team2Balls / 6f;
 			} else if (SimulationOthersUI.Team2Wickets > 9) {
-				team2Overs = float.Parse (StartScript.MaxOvers.ToString ());
+				team2Overs = StartScript.MaxOvers;
 			}
 			
-			team1Runs = float.Parse (SimulationOthersUI.Team1Score.ToString ());
-			team2Runs = float.Parse (SimulationOthersUI.Team2Score.ToString ());
+			team1Runs = SimulationOthersUI.Team1Score;
+			team2Runs = SimulationOthersUI.Team2Score;
 		} else if (StartScript.HomeTeamName != TeamName || StartScript.AwayTeamName != TeamName) {
 			if (PlaySceneUI.Wickets <= 9) {
-				team1Overs = float.Parse (PlaySceneUI.Balls.ToString ()) / 6f;
+				team1Overs = PlaySceneUI.Balls / 6f;
 			} else if (PlaySceneUI.Wickets > 9) {
-				team1Overs = float.Parse (StartScript.MaxOvers.ToString ());
+				team1Overs = StartScript.MaxOvers;
 			}
 			
 			if (SimulationSceneUI.SimWickets <= 9) {
-				team2Overs = float.Parse (SimulationSceneUI.SimBalls.ToString ()) / 6f;
+				team2Overs = SimulationSceneUI.SimBalls / 6f;
 			} else if (SimulationSceneUI.SimWickets > 9) {
-				team2Overs = float.Parse (StartScript.MaxOvers.ToString ());
+				team2Overs = StartScript.MaxOvers;
 			}
 			
-			team1Runs = float.Parse (PlaySceneUI.Score.ToString ());
-			team2Runs = float.Parse (SimulationSceneUI.SimScore.ToString ());
+			team1Runs = PlaySceneUI.Score;
+			team2Runs = SimulationSceneUI.SimScore;
 		}
 		
 		print ("team1Overs : " + team1Overs + ", team2Overs : " + team2Overs);

@@ -16,9 +16,9 @@ public class TrainingScene_InstantiateBall : MonoBehaviour
 			Ball.AddComponent("SphereCollider");
 			Ball.AddComponent("Rigidbody");
 			Ball.AddComponent("BallCollision");
-			SphereCollider sphereCollider = (SphereCollider)Ball.GetComponent(typeof(SphereCollider));
+			SphereCollider sphereCollider = Ball.GetComponent<SphereCollider>();
 			sphereCollider.radius = 0.12f;
-			Rigidbody body = (Rigidbody)Ball.GetComponent(typeof(Rigidbody));
+			Rigidbody body = Ball.GetComponent<Rigidbody>();
 			body.useGravity = false;
 			TrainingSceneUI.BallInstanced = true;
 		}
