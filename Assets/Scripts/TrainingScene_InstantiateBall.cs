@@ -1,18 +1,15 @@
 using UnityEngine;
 
-[System.Serializable]
 public class TrainingScene_InstantiateBall : MonoBehaviour
 {
 	public GameObject Ball;
-	[System.NonSerialized]
 	public static GameObject TrainingBall;
-	public TrainingScene_InstantiateBall() { }
-	public virtual void Start() { }
-	public virtual void Update()
+	void Start() { }
+	void Update()
 	{
 		if (!TrainingSceneUI.BallInstanced)
 		{
-			Ball = (GameObject)Object.Instantiate(Ball, new Vector3(10f, 5f, 10f), Quaternion.identity);
+			Ball = (GameObject)Instantiate(Ball, new Vector3(10f, 5f, 10f), Quaternion.identity);
 			Ball.AddComponent("SphereCollider");
 			Ball.AddComponent("Rigidbody");
 			Ball.AddComponent("BallCollision");
@@ -28,9 +25,9 @@ public class TrainingScene_InstantiateBall : MonoBehaviour
 			{
 				Ball.transform.position = new Vector3(-1.25f, 3.75f, -20f);
 			}
-			else if (!(TrainingSceneUI.TimeAfterReadyToHit >= 2f))
+			else if (TrainingSceneUI.TimeAfterReadyToHit < 2f)
 			{
-				TrainingSceneUI.TimeAfterReadyToHit = TrainingSceneUI.TimeAfterReadyToHit + Time.deltaTime;
+				TrainingSceneUI.TimeAfterReadyToHit += Time.deltaTime;
 			}
 			else if (TrainingSceneUI.BowlerType == "RF" && IsKnownLine(TrainingSceneUI.BallLine))
 			{
@@ -71,9 +68,9 @@ public class TrainingScene_InstantiateBall : MonoBehaviour
 	private void MoveBall(float deltaX, float deltaY, float deltaZ)
 	{
 		Vector3 position = Ball.transform.position;
-		position.x = position.x + deltaX;
-		position.y = position.y + deltaY;
-		position.z = position.z + deltaZ;
+		position.x += deltaX;
+		position.y += deltaY;
+		position.z += deltaZ;
 		Ball.transform.position = position;
 	}
 }
