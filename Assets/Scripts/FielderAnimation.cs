@@ -37,7 +37,7 @@ LL_PATH,			||											||
 */
 
 
-public partial class FielderAnimation : MonoBehaviour {
+public class FielderAnimation : MonoBehaviour {
 	public static bool CatchAnimationComplete = false;
 	public static bool CollectAnimationComplete;
 	public static bool ThrowAnimationComplete;

@@ -72,36 +72,36 @@ public class StartScript : MonoBehaviour {
 	public static void loadMatch()
 	{
 		xmlDoc.Load(Application.persistentDataPath + "/FriendlyMatchSave.xml");
-		XmlNodeList v = xmlDoc.GetElementsByTagName("Player").Item(0).ChildNodes;
-		TournamentName = v.Item(0).InnerText;
-		HomeTeamName = v.Item(1).InnerText;
-		AwayTeamName = v.Item(2).InnerText;
-		MaxOvers = int.Parse(v.Item(3).InnerText);
-		CoinTossSceneUI.TossDecision = v.Item(4).InnerText;
-		PlaySceneUI.Score = int.Parse(v.Item(5).InnerText);
-		PlaySceneUI.Balls = int.Parse(v.Item(6).InnerText);
-		PlaySceneUI.Overs = int.Parse(v.Item(7).InnerText);
-		PlaySceneUI.Wickets = int.Parse(v.Item(8).InnerText);
-		SimulationSceneUI.SimScore = int.Parse(v.Item(9).InnerText);
-		SimulationSceneUI.SimBalls = int.Parse(v.Item(10).InnerText);
-		SimulationSceneUI.SimOvers = int.Parse(v.Item(11).InnerText);
-		SimulationSceneUI.SimWickets = int.Parse(v.Item(12).InnerText);
-		SimulationSceneUI.SimRunRate = float.Parse(v.Item(13).InnerText);
-		PlaySceneUI.StrikerName = v.Item(14).InnerText;
-		PlaySceneUI.StrikerBat = v.Item(15).InnerText;
-		PlaySceneUI.StrikerScore = int.Parse(v.Item(16).InnerText);
-		PlaySceneUI.StrikerBalls = int.Parse(v.Item(17).InnerText);
-		PlaySceneUI.NonStrikerName = v.Item(18).InnerText;
-		PlaySceneUI.NonStrikerBat = v.Item(19).InnerText;
-		PlaySceneUI.NonStrikerScore = int.Parse(v.Item(20).InnerText);
-		PlaySceneUI.NonStrikerBalls = int.Parse(v.Item(21).InnerText);
+		XmlNodeList values = xmlDoc.GetElementsByTagName("Player").Item(0).ChildNodes;
+		TournamentName = values.Item(0).InnerText;
+		HomeTeamName = values.Item(1).InnerText;
+		AwayTeamName = values.Item(2).InnerText;
+		MaxOvers = int.Parse(values.Item(3).InnerText);
+		CoinTossSceneUI.TossDecision = values.Item(4).InnerText;
+		PlaySceneUI.Score = int.Parse(values.Item(5).InnerText);
+		PlaySceneUI.Balls = int.Parse(values.Item(6).InnerText);
+		PlaySceneUI.Overs = int.Parse(values.Item(7).InnerText);
+		PlaySceneUI.Wickets = int.Parse(values.Item(8).InnerText);
+		SimulationSceneUI.SimScore = int.Parse(values.Item(9).InnerText);
+		SimulationSceneUI.SimBalls = int.Parse(values.Item(10).InnerText);
+		SimulationSceneUI.SimOvers = int.Parse(values.Item(11).InnerText);
+		SimulationSceneUI.SimWickets = int.Parse(values.Item(12).InnerText);
+		SimulationSceneUI.SimRunRate = float.Parse(values.Item(13).InnerText);
+		PlaySceneUI.StrikerName = values.Item(14).InnerText;
+		PlaySceneUI.StrikerBat = values.Item(15).InnerText;
+		PlaySceneUI.StrikerScore = int.Parse(values.Item(16).InnerText);
+		PlaySceneUI.StrikerBalls = int.Parse(values.Item(17).InnerText);
+		PlaySceneUI.NonStrikerName = values.Item(18).InnerText;
+		PlaySceneUI.NonStrikerBat = values.Item(19).InnerText;
+		PlaySceneUI.NonStrikerScore = int.Parse(values.Item(20).InnerText);
+		PlaySceneUI.NonStrikerBalls = int.Parse(values.Item(21).InnerText);
 		for(int h = 0; h < 11; h++)
-			PlaySceneUI.BatsmanOut[h] = bool.Parse(v.Item(22 + h).InnerText);
-		PlaySceneUI.InningsEnded = bool.Parse(v.Item(33).InnerText);
-		SimulationSceneUI.SimulationEnded = bool.Parse(v.Item(34).InnerText);
-		PlaySceneUI.BowlerType = v.Item(35).InnerText;
-		PlaySceneUI.Win = bool.Parse(v.Item(36).InnerText);
-		PlaySceneUI.Lose = bool.Parse(v.Item(37).InnerText);
-		PlaySceneUI.Tie = bool.Parse(v.Item(38).InnerText);
+			PlaySceneUI.BatsmanOut[h] = bool.Parse(values.Item(22 + h).InnerText);
+		PlaySceneUI.InningsEnded = bool.Parse(values.Item(33).InnerText);
+		SimulationSceneUI.SimulationEnded = bool.Parse(values.Item(34).InnerText);
+		PlaySceneUI.BowlerType = values.Item(35).InnerText;
+		PlaySceneUI.Win = bool.Parse(values.Item(36).InnerText);
+		PlaySceneUI.Lose = bool.Parse(values.Item(37).InnerText);
+		PlaySceneUI.Tie = bool.Parse(values.Item(38).InnerText);
 	}
 }
